@@ -48,13 +48,13 @@ namespace ElleDor.WordSearch
         {
             string sub = reverse ? Utils.Reverse(Utils.SafeSubstring(wordMain.Name, index, length)) : Utils.SafeSubstring(wordMain.Name, index, length);
             // The clamp keeps each coordinate between 0 and the matrix size in that dimension,
-            // inclusive.
-            Vector2 startP = new Vector2(Mathf.Clamp(wordMain.StartPosition.x + index * direction.x, 0, matrix.GetLength(0)),
-                Mathf.Clamp(wordMain.StartPosition.y + index * direction.y, 0, matrix.GetLength(1)));
+            // less one, inclusive.
+            Vector2 startP = new Vector2(Mathf.Clamp(wordMain.StartPosition.x + index * direction.x, 0, matrix.GetLength(0) - 1),
+                Mathf.Clamp(wordMain.StartPosition.y + index * direction.y, 0, matrix.GetLength(1) - 1));
             // The end cell is length minus one steps past startP. Example: start (2,3), direction
             // (1,0), length 4 gives end (5,3).
-            Vector2 endP = new Vector2(Mathf.Clamp(startP.x + direction.x * length - direction.x, 0, matrix.GetLength(0)),
-                Mathf.Clamp(startP.y + direction.y * length - direction.y, 0, matrix.GetLength(1)));
+            Vector2 endP = new Vector2(Mathf.Clamp(startP.x + direction.x * length - direction.x, 0, matrix.GetLength(0) - 1),
+                Mathf.Clamp(startP.y + direction.y * length - direction.y, 0, matrix.GetLength(1) - 1));
             word wordResult = new word();
             wordResult.Name = reverse ? Utils.Reverse(Utils.SafeSubstring(wordMain.Name, index, length)) : Utils.SafeSubstring(wordMain.Name, index, length);
             // Axes are swapped on output, so the returned positions hold y before x.

@@ -34,5 +34,13 @@ namespace ElleDor.WordSearch
             Assert.Equal(new Vector2(2, 2), result.StartPosition);
             Assert.Equal(new Vector2(2, 4), result.EndPosition);
         }
+
+        [Fact]
+        public void PiecePastMatrixEdgeEndsOnLastCell()
+        {
+            word result = House().GetWordMain(false, 3, 9);
+            Assert.Equal("SE", result.Name);
+            Assert.Equal(new Vector2(2, 5), result.EndPosition);
+        }
     }
 }
